@@ -225,7 +225,7 @@ namespace AlvaTia.Controls.Cards
 		{
 			try
 			{
-				return (CardTypes)((int)m_arrPack[m_arrPack.Count-1] - (int)GetSuite());
+				return (CardTypes)((int)m_arrPack[m_arrPack.Count-1] / 4 + 1);
 			}
 			catch
 			{ throw; }

@@ -175,7 +175,7 @@ namespace Elevens_Patience
 			// 
 			// Deck
 			// 
-			this.Deck.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Deck.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Deck.Location = new System.Drawing.Point(8, 240);
 			this.Deck.Name = "Deck";
 			this.Deck.Packs = ((short)(1));
@@ -184,12 +184,12 @@ namespace Elevens_Patience
 			this.Deck.ShowFaces = true;
 			this.Deck.Size = new System.Drawing.Size(72, 96);
 			this.Deck.TabIndex = 1;
-			this.Deck.Type = AlvaTia.Controls.Cards.HeapType.Deck;
+			this.Deck.Type = AlvaTia.Controls.Cards.HeapType.Pack;
 			this.Deck.Click += new System.EventHandler(this.Deck_Click);
 			// 
 			// Heap6
 			// 
-			this.Heap6.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap6.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap6.Location = new System.Drawing.Point(320, 128);
 			this.Heap6.Name = "Heap6";
 			this.Heap6.Packs = ((short)(1));
@@ -198,12 +198,12 @@ namespace Elevens_Patience
 			this.Heap6.ShowFaces = true;
 			this.Heap6.Size = new System.Drawing.Size(72, 96);
 			this.Heap6.TabIndex = 2;
-			this.Heap6.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap6.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap6.Click += new System.EventHandler(this.Heap6_Click);
 			// 
 			// Heap9
 			// 
-			this.Heap9.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap9.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap9.Location = new System.Drawing.Point(320, 240);
 			this.Heap9.Name = "Heap9";
 			this.Heap9.Packs = ((short)(1));
@@ -212,12 +212,12 @@ namespace Elevens_Patience
 			this.Heap9.ShowFaces = true;
 			this.Heap9.Size = new System.Drawing.Size(72, 96);
 			this.Heap9.TabIndex = 3;
-			this.Heap9.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap9.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap9.Click += new System.EventHandler(this.Heap9_Click);
 			// 
 			// Heap8
 			// 
-			this.Heap8.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap8.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap8.Location = new System.Drawing.Point(232, 240);
 			this.Heap8.Name = "Heap8";
 			this.Heap8.Packs = ((short)(1));
@@ -226,12 +226,12 @@ namespace Elevens_Patience
 			this.Heap8.ShowFaces = true;
 			this.Heap8.Size = new System.Drawing.Size(72, 96);
 			this.Heap8.TabIndex = 4;
-			this.Heap8.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap8.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap8.Click += new System.EventHandler(this.Heap8_Click);
 			// 
 			// Heap5
 			// 
-			this.Heap5.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap5.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap5.Location = new System.Drawing.Point(232, 128);
 			this.Heap5.Name = "Heap5";
 			this.Heap5.Packs = ((short)(1));
@@ -240,12 +240,12 @@ namespace Elevens_Patience
 			this.Heap5.ShowFaces = true;
 			this.Heap5.Size = new System.Drawing.Size(72, 96);
 			this.Heap5.TabIndex = 5;
-			this.Heap5.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap5.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap5.Click += new System.EventHandler(this.Heap5_Click);
 			// 
 			// Heap7
 			// 
-			this.Heap7.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap7.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap7.Location = new System.Drawing.Point(144, 240);
 			this.Heap7.Name = "Heap7";
 			this.Heap7.Packs = ((short)(1));
@@ -254,12 +254,12 @@ namespace Elevens_Patience
 			this.Heap7.ShowFaces = true;
 			this.Heap7.Size = new System.Drawing.Size(72, 96);
 			this.Heap7.TabIndex = 6;
-			this.Heap7.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap7.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap7.Click += new System.EventHandler(this.Heap7_Click);
 			// 
 			// Heap4
 			// 
-			this.Heap4.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap4.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap4.Location = new System.Drawing.Point(144, 128);
 			this.Heap4.Name = "Heap4";
 			this.Heap4.Packs = ((short)(1));
@@ -268,12 +268,12 @@ namespace Elevens_Patience
 			this.Heap4.ShowFaces = true;
 			this.Heap4.Size = new System.Drawing.Size(72, 96);
 			this.Heap4.TabIndex = 7;
-			this.Heap4.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap4.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap4.Click += new System.EventHandler(this.Heap4_Click);
 			// 
 			// Heap3
 			// 
-			this.Heap3.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap3.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap3.Location = new System.Drawing.Point(320, 16);
 			this.Heap3.Name = "Heap3";
 			this.Heap3.Packs = ((short)(1));
@@ -282,12 +282,12 @@ namespace Elevens_Patience
 			this.Heap3.ShowFaces = true;
 			this.Heap3.Size = new System.Drawing.Size(72, 96);
 			this.Heap3.TabIndex = 8;
-			this.Heap3.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap3.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap3.Click += new System.EventHandler(this.Heap3_Click);
 			// 
 			// Heap2
 			// 
-			this.Heap2.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap2.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap2.Location = new System.Drawing.Point(232, 16);
 			this.Heap2.Name = "Heap2";
 			this.Heap2.Packs = ((short)(1));
@@ -296,12 +296,12 @@ namespace Elevens_Patience
 			this.Heap2.ShowFaces = true;
 			this.Heap2.Size = new System.Drawing.Size(72, 96);
 			this.Heap2.TabIndex = 9;
-			this.Heap2.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap2.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap2.Click += new System.EventHandler(this.Heap2_Click);
 			// 
 			// Heap1
 			// 
-			this.Heap1.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Diamonds;
+			this.Heap1.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap1.Location = new System.Drawing.Point(144, 16);
 			this.Heap1.Name = "Heap1";
 			this.Heap1.Packs = ((short)(1));
@@ -310,7 +310,7 @@ namespace Elevens_Patience
 			this.Heap1.ShowFaces = true;
 			this.Heap1.Size = new System.Drawing.Size(72, 96);
 			this.Heap1.TabIndex = 10;
-			this.Heap1.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Pile));
+			this.Heap1.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
 			this.Heap1.Click += new System.EventHandler(this.Heap1_Click);
 			// 
 			// frmMain
@@ -405,16 +405,16 @@ namespace Elevens_Patience
 				CardsControl ccHeap = GetHeap(i);
 				switch(ccHeap.GetName())
 				{
-					case CardTypes.AceOfClubs:
-					case CardTypes.TwoOfClubs:
-					case CardTypes.ThreeOfClubs:
-					case CardTypes.FourOfClubs:
-					case CardTypes.FiveOfClubs:
-					case CardTypes.SixOfClubs:
-					case CardTypes.SevenOfClubs:
-					case CardTypes.EightOfClubs:
-					case CardTypes.NineOfClubs:
-					case CardTypes.TenOfClubs:
+					case CardTypes.Ace:
+					case CardTypes.Two:
+					case CardTypes.Three:
+					case CardTypes.Four:
+					case CardTypes.Five:
+					case CardTypes.Six:
+					case CardTypes.Seven:
+					case CardTypes.Eight:
+					case CardTypes.Nine:
+					case CardTypes.Ten:
 						for(int j = 0; j < arrElevens.Length; ++j)
 							if(arrElevens[j] + GetValue(ccHeap.GetName()) == 11)
 							{
@@ -423,9 +423,9 @@ namespace Elevens_Patience
 							}
 						if(!blnMoveAvailable)arrElevens[i-1] = GetValue(ccHeap.GetName());
 						break;
-					case CardTypes.JackOfClubs:
-					case CardTypes.QueenOfClubs:
-					case CardTypes.KingOfClubs:
+					case CardTypes.Jack:
+					case CardTypes.Queen:
+					case CardTypes.King:
 						blnMoveAvailable = true;
 						break;
 					default: break;
@@ -476,19 +476,19 @@ namespace Elevens_Patience
 		{
 			switch(Card)
 			{
-				case CardTypes.AceOfClubs:		return 1;
-				case CardTypes.TwoOfClubs:		return 2;
-				case CardTypes.ThreeOfClubs:	return 3;
-				case CardTypes.FourOfClubs:		return 4;
-				case CardTypes.FiveOfClubs:		return 5;
-				case CardTypes.SixOfClubs:		return 6;
-				case CardTypes.SevenOfClubs:	return 7;
-				case CardTypes.EightOfClubs:	return 8;
-				case CardTypes.NineOfClubs:		return 9;
-				case CardTypes.TenOfClubs:		return 10;
-				case CardTypes.JackOfClubs:		return 11;
-				case CardTypes.QueenOfClubs:	return 12;
-				case CardTypes.KingOfClubs:		return 13;
+				case CardTypes.Ace:		return 1;
+				case CardTypes.Two:		return 2;
+				case CardTypes.Three:	return 3;
+				case CardTypes.Four:		return 4;
+				case CardTypes.Five:		return 5;
+				case CardTypes.Six:		return 6;
+				case CardTypes.Seven:	return 7;
+				case CardTypes.Eight:	return 8;
+				case CardTypes.Nine:		return 9;
+				case CardTypes.Ten:		return 10;
+				case CardTypes.Jack:		return 11;
+				case CardTypes.Queen:	return 12;
+				case CardTypes.King:		return 13;
 			}
 			return -1;
 		}
