@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -22,6 +24,22 @@ namespace Elevens_Patience
 				strRegPath += @"\" + strSplitReg[intIndex];
 			}
 			return strRegPath;
+		}
+
+		/// <summary>
+		/// Opens a file or an address as the shell does. Mono's shell execute opens neither here,
+		/// so the desktop's opener, xdg-open, is asked when it fails.
+		/// </summary>
+		public static void ShellOpen(string strTarget)
+		{
+			try
+			{
+				Process.Start(strTarget);
+			}
+			catch(Win32Exception)
+			{
+				Process.Start("xdg-open", "\"" + strTarget + "\"");
+			}
 		}
 	}
 }

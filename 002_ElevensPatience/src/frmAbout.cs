@@ -67,14 +67,14 @@ namespace Elevens_Patience
 		{
 			// The link's text is passed to the shell as it stands, so it must hold a complete
 			// address the shell can open.
-			System.Diagnostics.Process.Start(lnkWebSite.Text);
+			Variables.ShellOpen(lnkWebSite.Text);
 		}
 
 		private void lnkMail_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			// The label holds a bare address; the mailto: prefix makes the shell open the mail
 			// client.
-			System.Diagnostics.Process.Start("mailto:"+lnkMail.Text);
+			Variables.ShellOpen("mailto:"+lnkMail.Text);
 		}
 	}
 }

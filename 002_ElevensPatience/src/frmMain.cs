@@ -569,7 +569,7 @@ namespace Elevens_Patience
 			{
 				// The path is relative, so the file is looked for in the current working
 				// directory. Any failure to start it only shows a message.
-				System.Diagnostics.Process.Start("elevens.chm");
+				Variables.ShellOpen("elevens.chm");
 			}
 			catch
 			{
