@@ -477,7 +477,7 @@ namespace Elevens_Patience
 			// 
 			this.chkRemaining00.Location = new System.Drawing.Point(8, 16);
 			this.chkRemaining00.Name = "chkRemaining00";
-			this.chkRemaining00.Size = new System.Drawing.Size(216, 24);
+			this.chkRemaining00.Size = new System.Drawing.Size(88, 24);
 			this.chkRemaining00.TabIndex = 19;
 			this.chkRemaining00.Text = "No of Cards Remaining";
 			// 
@@ -540,8 +540,8 @@ namespace Elevens_Patience
 		/// <summary>
 		/// Fills the check boxes by their position in the group's Controls collection, which
 		/// follows the AddRange order. Index 0 is chkRemaining01, so reordering that list changes
-		/// which box shows which count. Box i shows the number of games that ended with i cards
-		/// left, or 0 when no value is stored.
+		/// which box shows which count. Box i, up to 35, shows the number of games that ended with
+		/// i cards left, or 0 when no value is stored.
 		/// </summary>
 		private void frmStatistics_Load(object sender, System.EventArgs e)
 		{
@@ -549,8 +549,8 @@ namespace Elevens_Patience
 
 			RegistryKey regKey = Registry.CurrentUser.OpenSubKey(Variables.GetUserRegPath(),true);
 
-			// The group must hold at least 40 controls, or the indexer throws.
-			for(int intIndex = 0; intIndex < 40; ++intIndex)
+			// The first 36 controls are the score boxes; the four header boxes follow them.
+			for(int intIndex = 0; intIndex < 36; ++intIndex)
 			{
 				// The cast needs each stored value to be a 32-bit integer, as AddScoresToRegistry
 				// writes it.

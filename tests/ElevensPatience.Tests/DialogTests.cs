@@ -21,6 +21,7 @@ namespace ElevensPatience.Tests
 			Control grpCheckBoxes = frm.Controls["grpCheckBoxes"];
 			Assert.Equal("3", grpCheckBoxes.Controls[5].Text);
 			Assert.Equal("0", grpCheckBoxes.Controls[6].Text);
+			Assert.Equal("No of Cards Remaining", grpCheckBoxes.Controls["chkRemaining00"].Text);
 
 			((Button)frm.Controls["btnClose"]).PerformClick();
 			Assert.True(frm.IsDisposed);
