@@ -178,7 +178,7 @@ namespace Elevens_Patience
 			this.Deck.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Deck.Location = new System.Drawing.Point(8, 240);
 			this.Deck.Name = "Deck";
-			this.Deck.Packs = ((short)(1));
+			this.Deck.Packs = 1;
 			this.Deck.ReDealsAllowed = 0;
 			this.Deck.Selected = false;
 			this.Deck.ShowFaces = true;
@@ -192,13 +192,13 @@ namespace Elevens_Patience
 			this.Heap6.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap6.Location = new System.Drawing.Point(320, 128);
 			this.Heap6.Name = "Heap6";
-			this.Heap6.Packs = ((short)(1));
+			this.Heap6.Packs = 1;
 			this.Heap6.ReDealsAllowed = 0;
 			this.Heap6.Selected = false;
 			this.Heap6.ShowFaces = true;
 			this.Heap6.Size = new System.Drawing.Size(72, 96);
 			this.Heap6.TabIndex = 2;
-			this.Heap6.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap6.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap6.Click += new System.EventHandler(this.Heap6_Click);
 			// 
 			// Heap9
@@ -206,13 +206,13 @@ namespace Elevens_Patience
 			this.Heap9.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap9.Location = new System.Drawing.Point(320, 240);
 			this.Heap9.Name = "Heap9";
-			this.Heap9.Packs = ((short)(1));
+			this.Heap9.Packs = 1;
 			this.Heap9.ReDealsAllowed = 0;
 			this.Heap9.Selected = false;
 			this.Heap9.ShowFaces = true;
 			this.Heap9.Size = new System.Drawing.Size(72, 96);
 			this.Heap9.TabIndex = 3;
-			this.Heap9.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap9.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap9.Click += new System.EventHandler(this.Heap9_Click);
 			// 
 			// Heap8
@@ -220,13 +220,13 @@ namespace Elevens_Patience
 			this.Heap8.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap8.Location = new System.Drawing.Point(232, 240);
 			this.Heap8.Name = "Heap8";
-			this.Heap8.Packs = ((short)(1));
+			this.Heap8.Packs = 1;
 			this.Heap8.ReDealsAllowed = 0;
 			this.Heap8.Selected = false;
 			this.Heap8.ShowFaces = true;
 			this.Heap8.Size = new System.Drawing.Size(72, 96);
 			this.Heap8.TabIndex = 4;
-			this.Heap8.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap8.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap8.Click += new System.EventHandler(this.Heap8_Click);
 			// 
 			// Heap5
@@ -234,13 +234,13 @@ namespace Elevens_Patience
 			this.Heap5.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap5.Location = new System.Drawing.Point(232, 128);
 			this.Heap5.Name = "Heap5";
-			this.Heap5.Packs = ((short)(1));
+			this.Heap5.Packs = 1;
 			this.Heap5.ReDealsAllowed = 0;
 			this.Heap5.Selected = false;
 			this.Heap5.ShowFaces = true;
 			this.Heap5.Size = new System.Drawing.Size(72, 96);
 			this.Heap5.TabIndex = 5;
-			this.Heap5.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap5.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap5.Click += new System.EventHandler(this.Heap5_Click);
 			// 
 			// Heap7
@@ -248,13 +248,13 @@ namespace Elevens_Patience
 			this.Heap7.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap7.Location = new System.Drawing.Point(144, 240);
 			this.Heap7.Name = "Heap7";
-			this.Heap7.Packs = ((short)(1));
+			this.Heap7.Packs = 1;
 			this.Heap7.ReDealsAllowed = 0;
 			this.Heap7.Selected = false;
 			this.Heap7.ShowFaces = true;
 			this.Heap7.Size = new System.Drawing.Size(72, 96);
 			this.Heap7.TabIndex = 6;
-			this.Heap7.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap7.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap7.Click += new System.EventHandler(this.Heap7_Click);
 			// 
 			// Heap4
@@ -262,13 +262,13 @@ namespace Elevens_Patience
 			this.Heap4.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap4.Location = new System.Drawing.Point(144, 128);
 			this.Heap4.Name = "Heap4";
-			this.Heap4.Packs = ((short)(1));
+			this.Heap4.Packs = 1;
 			this.Heap4.ReDealsAllowed = 0;
 			this.Heap4.Selected = false;
 			this.Heap4.ShowFaces = true;
 			this.Heap4.Size = new System.Drawing.Size(72, 96);
 			this.Heap4.TabIndex = 7;
-			this.Heap4.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap4.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap4.Click += new System.EventHandler(this.Heap4_Click);
 			// 
 			// Heap3
@@ -276,13 +276,13 @@ namespace Elevens_Patience
 			this.Heap3.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap3.Location = new System.Drawing.Point(320, 16);
 			this.Heap3.Name = "Heap3";
-			this.Heap3.Packs = ((short)(1));
+			this.Heap3.Packs = 1;
 			this.Heap3.ReDealsAllowed = 0;
 			this.Heap3.Selected = false;
 			this.Heap3.ShowFaces = true;
 			this.Heap3.Size = new System.Drawing.Size(72, 96);
 			this.Heap3.TabIndex = 8;
-			this.Heap3.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap3.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap3.Click += new System.EventHandler(this.Heap3_Click);
 			// 
 			// Heap2
@@ -290,13 +290,13 @@ namespace Elevens_Patience
 			this.Heap2.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap2.Location = new System.Drawing.Point(232, 16);
 			this.Heap2.Name = "Heap2";
-			this.Heap2.Packs = ((short)(1));
+			this.Heap2.Packs = 1;
 			this.Heap2.ReDealsAllowed = 0;
 			this.Heap2.Selected = false;
 			this.Heap2.ShowFaces = true;
 			this.Heap2.Size = new System.Drawing.Size(72, 96);
 			this.Heap2.TabIndex = 9;
-			this.Heap2.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap2.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap2.Click += new System.EventHandler(this.Heap2_Click);
 			// 
 			// Heap1
@@ -304,13 +304,13 @@ namespace Elevens_Patience
 			this.Heap1.BackGroundPattern = AlvaTia.Controls.Cards.CardBacks.Beach;
 			this.Heap1.Location = new System.Drawing.Point(144, 16);
 			this.Heap1.Name = "Heap1";
-			this.Heap1.Packs = ((short)(1));
+			this.Heap1.Packs = 1;
 			this.Heap1.ReDealsAllowed = 0;
 			this.Heap1.Selected = false;
 			this.Heap1.ShowFaces = true;
 			this.Heap1.Size = new System.Drawing.Size(72, 96);
 			this.Heap1.TabIndex = 10;
-			this.Heap1.Type = ((AlvaTia.Controls.Cards.HeapType)(HeapType.Heap));
+			this.Heap1.Type = AlvaTia.Controls.Cards.HeapType.Heap;
 			this.Heap1.Click += new System.EventHandler(this.Heap1_Click);
 			// 
 			// frmMain
