@@ -153,7 +153,7 @@ namespace AlvaTia.Controls.Cards
 			set	{					
 					// Only 1 to MAXPACKS packs are accepted. Any other value falls back to a
 					// single pack. This takes effect only on the next Initialise.
-					if(value > 0 & value < 5)
+					if(value > 0 & value <= MAXPACKS)
 						m_intPacks = value;
 					else
 						m_intPacks = 1;

@@ -17,7 +17,6 @@ namespace Elevens_Patience
 		{
 			string strRegPath;
 			string[] strSplitReg = Application.UserAppDataRegistry.ToString().Split(new char[] {'\\'});
-			strRegPath = "";
 			strRegPath = strSplitReg[1];
 			for(int intIndex = 2; intIndex < strSplitReg.Length-1; ++intIndex)
 			{
